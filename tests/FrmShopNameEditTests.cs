@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Windows.Forms;
-using PosServer;
 using Xunit;
 
 namespace PosServer.Tests
